@@ -1,0 +1,20 @@
+#pragma warning disable 1591
+
+namespace Velrivel.App.Droid {
+    
+    
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Xamarin.Android.Build.Tasks", "13.2.1.111")]
+    public partial class Resource {
+        
+        public partial class String {
+            
+            static String() {
+                global::Android.Runtime.ResourceIdManager.UpdateIdValues();
+            }
+            
+            private String() {
+            }
+        }
+    }
+}
+#pragma warning restore 1591
