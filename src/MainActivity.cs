@@ -5,24 +5,18 @@ using Android.OS;
 using Velrivel.App.Droid.Implementations;
 using Velrivel.App.Droid.Implementations.CustomActivities;
 using Velrivel.App.Droid.Implementations.PdfSharp;
-using Velrivel.App.Droid.Menu;
 using Velrivel.App.Droid.PushControls;
 using Velrivel.App.Droid.Services;
 using Velrivel.AppLogic.Base;
-using Velrivel.AppLogic.Models.RealmClasses;
 using Velrivel.Core.Droid;
 using Velrivel.Core.PCL;
-using Velrivel.Core.PCL.Classes;
-using Velrivel.Droid.Helpers;
+using Velrivel.App.Droid.Helpers;
 using Velrivel.Droid.Implementations.CustomActivities;
-using Velrivel.Droid.Implementations.Messager;
 using Velrivel.Droid.Renderers;
 using Velrivel.Views;
 using Velrivel.Views.Helper;
 using Velrivel.Views.Helper.Interfaces;
 using Velrivel.Views.Interfaces;
-using Velrivel.Views.Pages.ModelPages;
-using Velrivel.Views.Pages.PageControls;
 using Firebase.Messaging;
 using Microsoft.AppCenter;
 using Microsoft.AppCenter.Analytics;
@@ -40,7 +34,6 @@ using Xamarin.Forms;
 using Xamarin.Forms.Platform.Android;
 using Android.Runtime;
 using Xamarin.Essentials;
-using Velrivel.Core.Droid.Helpers;
 
 namespace Velrivel.App.Droid
 {

@@ -21,9 +21,8 @@ namespace Velrivel.App.Droid.Helpers
 
         public static void RequestPermissions(string[] permissions, Action<bool> callback)
         {
-            // The code is the current count, so after one result is removed a new request can
-            // reuse a code still pending and Add throws.
-            var requestCode = _requests.Keys.Count;
+            // One above the highest code still pending, so no pending code is reused.
+            var requestCode = _requests.Keys.Count == 0 ? 0 : _requests.Keys.Max() + 1;
             _requests.Add(requestCode, callback);
 
             // Activity must be set before the first request.
@@ -38,8 +37,8 @@ namespace Velrivel.App.Droid.Helpers
                 _requests.Remove(requestCode);
 
                 // The callback gets true only when every permission was granted; an empty result
-                // also yields true.
-                callback?.Invoke(grantResults.All(x => x == Permission.Granted));
+                // (a cancelled request) yields false.
+                callback?.Invoke(grantResults.Length > 0 && grantResults.All(x => x == Permission.Granted));
             }
         }
 

@@ -11,18 +11,15 @@ using Velrivel.AppLogic.Base;
 using AndroidX.Core.App;
 using System.Linq;
 using Android.Media;
-using Velrivel.Core.PCL.Logging;
 using Velrivel.Views.Helper;
 using Velrivel.Views.Framework;
 using System.Net.Http;
-using Velrivel.Views.Repositories.Generic.Base;
 using Velrivel.Views.Repositories.Generic;
 using Velrivel.Core.Droid;
 using Velrivel.Views;
 using Velrivel.Views.Interfaces;
 using Firebase.Messaging;
 using Velrivel.Views.Helper.Interfaces;
-using Velrivel.Views.Repositories.Interfaces.Base;
 using Velrivel.Views.Pages.Generic;
 using Velrivel.Views.Base;
 

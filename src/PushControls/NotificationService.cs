@@ -1,7 +1,5 @@
 using Android.App;
 using Android.Content;
-using Android.Gms.Common;
-using AndroidX.Core.Content;
 using Android.Graphics;
 using Android.Media;
 using Android.Net;
@@ -9,7 +7,6 @@ using AndroidX.Core.App;
 using Velrivel.AppLogic.Base;
 using Velrivel.Views.Helper.Interfaces;
 using Firebase.Messaging;
-using Java.Util;
 using Plugin.FirebasePushNotification;
 using Xamarin.Forms;
 

@@ -11,6 +11,8 @@ using Xamarin.Forms.Internals;
 using Xamarin.Forms.Platform.Android;
 using Xamarin.Forms.Platform.Android.AppCompat;
 
+[assembly: ExportRenderer(typeof(NavigationPage), typeof(Velrivel.App.Droid.Renderers.ContentPageRenderer))]
+
 namespace Velrivel.App.Droid.Renderers
 {
 	/// <summary>

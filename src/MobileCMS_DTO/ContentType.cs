@@ -1,0 +1,8 @@
+namespace MobileCMS_DTO
+{
+    public enum ContentType
+    {
+        _ZallerexNewsStartPage,
+        _ZallerexContentPage
+    }
+}
