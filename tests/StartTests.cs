@@ -44,7 +44,7 @@ namespace Velrivel.Tests
         [InlineData("Valvira", false, false, null)]
         public void AppCenterStartsWithTheTestSecretOrAContainersAppTypeSecret(string appType, bool container, bool testEnvironment, string secret)
         {
-            TestPhone.Install(assets: TestPhone.Config(appType, container, testEnvironment), files: TestPhone.FilesWithLogo());
+            TestPhone.Install(assets: TestPhone.Config(appType, container, testEnvironment));
 
             Phone.Launch();
 

@@ -10,11 +10,12 @@ namespace Velrivel.AppLogic.Base
         public static class File
         {
             /// <summary>
-            /// A file from the app's own files folder.
+            /// A file from the app's own files folder; null when there is no such file.
             /// </summary>
             public static Stream LoadFile(string fileName)
             {
-                return System.IO.File.OpenRead(Path.Combine(Android.App.Application.Context.FilesDir.AbsolutePath, fileName));
+                var path = Path.Combine(Android.App.Application.Context.FilesDir.AbsolutePath, fileName);
+                return System.IO.File.Exists(path) ? System.IO.File.OpenRead(path) : null;
             }
         }
     }

@@ -52,11 +52,11 @@ namespace Android.Graphics
                 return DecodeStream(stream);
         }
 
-        /// <summary>Reads a PNG's size from its IHDR chunk; null for anything that is not a PNG, as Android returns.</summary>
+        /// <summary>Reads a PNG's size from its IHDR chunk; null for no stream or anything that is not a PNG, as Android returns.</summary>
         public static Bitmap DecodeStream(Stream stream)
         {
             var header = new byte[24];
-            if (stream.Read(header, 0, header.Length) < header.Length || header[1] != 'P' || header[2] != 'N' || header[3] != 'G')
+            if (stream == null || stream.Read(header, 0, header.Length) < header.Length || header[1] != 'P' || header[2] != 'N' || header[3] != 'G')
                 return null;
             return new Bitmap(BigEndian(header, 16), BigEndian(header, 20));
         }
