@@ -142,7 +142,9 @@ namespace StandIn
         /// <summary>The user taps the newest notification: it goes away if it auto-cancels, and its intent starts.</summary>
         public static void Tap()
         {
-            var (id, notification) = Notifications.Last();
+            var (id, notification) = Notifications.LastOrDefault();
+            if (notification == null)
+                throw new InvalidOperationException("No notification is shown.");
             if (notification.AutoCancel)
                 Notifications.RemoveAll(n => n.Id == id);
             StartActivity(notification.ContentIntent.Intent);

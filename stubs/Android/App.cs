@@ -122,8 +122,7 @@ namespace Android.App
 
     public enum NotificationVisibility
     {
-        Private = 0,
-        Public = 1
+        Private = 0
     }
 
     public class NotificationChannel

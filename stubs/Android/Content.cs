@@ -14,10 +14,8 @@ namespace Android.Content
     [Flags]
     public enum ActivityFlags
     {
-        ClearTop = 0x4000000,
         NewTask = 0x10000000,
-        ClearTask = 0x8000,
-        SingleTop = 0x20000000
+        ClearTask = 0x8000
     }
 
     public class Context
@@ -162,7 +160,6 @@ namespace Android.Content.PM
     public enum ScreenOrientation
     {
         Unspecified = -1,
-        Landscape = 0,
         Portrait = 1,
         Sensor = 4
     }

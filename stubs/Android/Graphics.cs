@@ -90,7 +90,6 @@ namespace Android.Media
 {
     public enum RingtoneType
     {
-        Ringtone = 1,
         Notification = 2
     }
 

@@ -4,12 +4,9 @@ using System.Linq;
 
 namespace Android.OS
 {
+    /// <summary>The SDK level; the host sets it.</summary>
     public enum BuildVersionCodes
     {
-        M = 23,
-        O = 26,
-        S = 31,
-        Tiramisu = 33
     }
 
     public static class Build
@@ -45,14 +42,10 @@ namespace Android.Net
 
         public static Uri Parse(string uriString) => new Uri(new System.Uri(uriString));
 
-        public string Scheme => _uri.Scheme;
-
         /// <summary>Decoded, as Android's getPath.</summary>
         public string Path => System.Uri.UnescapeDataString(_uri.AbsolutePath);
 
         /// <summary>Decoded and without the '?', as Android's getQuery; null when there is none.</summary>
         public string Query => _uri.Query.Length > 1 ? System.Uri.UnescapeDataString(_uri.Query.Substring(1)) : null;
-
-        public override string ToString() => _uri.ToString();
     }
 }
