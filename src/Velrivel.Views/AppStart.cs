@@ -51,7 +51,7 @@ namespace Velrivel.Views
             foreach (var pair in (query ?? string.Empty).Split('&').Select(p => p.Split('=')))
             {
                 if (pair.Length == 2 && LinkKeys.Contains(pair[0]))
-                    Velrivel.AppLogic.Base.App.LocalData.SetStringWithoutPrefix("notification_" + pair[0].ToLowerInvariant(), pair[1]);
+                    Velrivel.AppLogic.Base.App.LocalData.PutStringWithoutPrefix("notification_" + pair[0].ToLowerInvariant(), pair[1]);
             }
             DependencyService.Get<INavigationRepository>().DoDeeplinkLogic();
         }

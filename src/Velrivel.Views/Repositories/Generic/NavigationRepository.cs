@@ -21,7 +21,7 @@ namespace Velrivel.Views.Repositories.Generic
                 return;
 
             foreach (var key in StoredIds)
-                localData.SetStringWithoutPrefix(key, null);
+                localData.PutStringWithoutPrefix(key, null);
 
             var section = Velrivel.AppLogic.Base.App.I.Config?.Sections.FirstOrDefault(s => s.Id == sectionId);
             if (section != null)
