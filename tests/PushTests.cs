@@ -99,6 +99,11 @@ namespace Velrivel.Tests
             Phone.Notify("Hello", "Again", Payload("alert=1"));
             Assert.Equal(new[] { "World", "Again" }, Phone.Alerts.Select(a => a.Message));
             Assert.Equal("Again", Phone.Notifications.Single().Notification.Text);
+
+            // A push with no alert key is a repeat of the same push with none.
+            Phone.Notify("Hello", "Plain", Payload());
+            Phone.Notify("Hello", "Plain", Payload());
+            Assert.Equal(new[] { "World", "Again", "Plain" }, Phone.Alerts.Select(a => a.Message));
         }
 
         [Fact]
@@ -159,6 +164,11 @@ namespace Velrivel.Tests
             Assert.Equal(Resource.Drawable.campus_logo, Phone.Notifications.Single().Notification.SmallIcon);
             Assert.Equal("contact", Phone.Notifications.Single().Notification.ContentIntent.Intent.Extras.Get("SectionId"));
             Assert.Empty(Phone.Alerts);
+
+            // A config that fails to load still lets the push post, with the default icon.
+            TestPhone.Install(assets: Directory.CreateTempSubdirectory("velrivel-assets").FullName);
+            Phone.Notify("Hello", "World", Payload("alert=1"));
+            Assert.Equal(Resource.Drawable.zallerex_logo, Phone.Notifications.Single().Notification.SmallIcon);
         }
     }
 }

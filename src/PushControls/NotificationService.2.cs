@@ -200,9 +200,9 @@ namespace Velrivel.App.Droid.PushControls
                 builder.SetLargeIcon(img);
             }
 
-            // The small icon follows the app type; any type not listed falls back to the zallerex
-            // logo.
-            switch (Velrivel.AppLogic.Base.App.I.Config.AppType)
+            // The small icon follows the app type; any type not listed, or no config when loading it
+            // failed, falls back to the zallerex logo.
+            switch (Velrivel.AppLogic.Base.App.I.Config?.AppType)
             {
                 case MobileCMS_DTO.Objects.AppType.Campus: builder.SetSmallIcon(Resource.Drawable.campus_logo); break;
                 case MobileCMS_DTO.Objects.AppType.Consultant: builder.SetSmallIcon(Resource.Drawable.consultant_logo); break;
@@ -230,7 +230,8 @@ namespace Velrivel.App.Droid.PushControls
             if (lastAlertDate != 0 && !string.IsNullOrEmpty(lastMsg))
             {
                 //prevent repeating notifications of the same message and same actiondate within 5min
-                if (lastMsg.Equals(message) && lastAlert.Equals(alert))
+                // A missing alert is stored as no key and read back as "", so it compares as "".
+                if (lastMsg.Equals(message) && lastAlert.Equals(alert ?? string.Empty))
                 {
                     // Five minutes is 3,000,000,000 ticks (5 × 600,000,000); Now is local time, so
                     // a clock change can shorten or stretch the window.

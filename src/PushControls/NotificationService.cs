@@ -27,9 +27,9 @@ namespace Velrivel.App.Droid.PushControls
     }
     /// <summary>
     /// The MESSAGING_EVENT filter makes Firebase deliver incoming messages and new tokens to this
-    /// service.
+    /// service; it is not exported, so no other app can send it a message.
     /// </summary>
-    [Service(Exported = true, Enabled = true)]
+    [Service(Exported = false, Enabled = true)]
     [IntentFilter(new[] { "com.google.firebase.MESSAGING_EVENT" })]
     public class BusinessAppsFirebaseService : FirebaseMessagingService
     {
